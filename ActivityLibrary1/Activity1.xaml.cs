@@ -32,23 +32,19 @@ namespace ActivityLibrary1 {
 
         public InArgument<String> argument1 {
             get {
-                return this.
-                    _argument1;
+                return this._argument1;
             }
             set {
-                this.
-                    _argument1 = value;
+                this._argument1 = value;
             }
         }
 
         public OutArgument<String> argument2 {
             get {
-                return this.
-                    _argument2;
+                return this._argument2;
             }
             set {
-                this.
-                    _argument2 = value;
+                this._argument2 = value;
             }
         }
 
