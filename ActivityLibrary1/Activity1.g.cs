@@ -66,7 +66,7 @@ namespace ActivityLibrary1
             {
                 if ((reader != null))
                 {
-                    ((System.IDisposable)(reader)).Dispose();
+                    reader.Dispose();
                 }
                 if ((xamlReader != null))
                 {
